@@ -1,0 +1,12 @@
+#:project ../001_DataFindDroidLib/DataFind.Droid.Lib.csproj
+#:project ../002_DataFindLib/DataFind.Lib.csproj
+using DataFind.Droid.Lib;
+using DataFind.Lib;
+
+foreach (var name in args)
+{
+    var info = new ToPayInfo { PackageName = name };
+    info.CheckPackageName();
+    Console.WriteLine($"{name}: {info.PackageName} {info.Downurl}");
+}
+Console.WriteLine($"Resource.Xml.image_share_filepaths: 0x{Resource.Xml.image_share_filepaths:X}");
