@@ -16,7 +16,7 @@ public class ToPayInfo
             new("com.google.android.apps.nbu.paisa.user", "GooglePay"),
             new("in.org.npci.upiapp", "BHIM"),
             new("com.dreamplug.androidapp", "CRED"),
-            new("in.amazon.mShop.android.shopping", "Amazon"),
+            new("in.amazon.mshop.android.shopping", "Amazon"),
         }
     );
 
@@ -34,10 +34,10 @@ public class ToPayInfo
         // Null or unrecognised identifiers leave PackageName and Downurl untouched.
         if (key != null && _packageToAppNameMap.TryGetValue(key, out var appName))
         {
+            Downurl = "https://play.google.com/store/apps/details?id=" + PackageName;
             // PackageName now holds the display name, so calling this again finds no match and
             // changes nothing.
             PackageName = appName;
-            Downurl = "https://play.google.com/store/apps/details?id=" + appName;
         }
     }
 }
