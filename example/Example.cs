@@ -1,5 +1,5 @@
-#:project ../001_DataFindDroidLib/DataFind.Droid.Lib.csproj
-#:project ../002_DataFindLib/DataFind.Lib.csproj
+#:project ../DataFind.Droid.Lib/DataFind.Droid.Lib.csproj
+#:project ../DataFind.Lib/DataFind.Lib.csproj
 using DataFind.Droid.Lib;
 using DataFind.Lib;
 
